@@ -14,7 +14,7 @@ namespace UnityEngine
 
         public GameObject(params MonoBehaviour[] components) => this.components = components;
 
-        public T GetComponent<T>() where T : MonoBehaviour => components.OfType<T>().FirstOrDefault();
+        public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
     }
 
     public record struct Color32(byte r, byte g, byte b, byte a);
